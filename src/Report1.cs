@@ -52,5 +52,8 @@ namespace ClassLibrary1
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 
         }
+
+        private telerik.DetailSection detail;
+        private telerik.TextBox textBox1;
     }
 }
