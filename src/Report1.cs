@@ -25,7 +25,7 @@ namespace ClassLibrary1
             this.detail.Items.AddRange(new telerik.ReportItemBase[] {
             this.textBox1});
             this.detail.Name = "detail";
-            this.detail.Style.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.detail.Style.BackgroundColor = System.Drawing.Color.FromArgb(255, 255, 192);
             // 
             // textBox1
             // 

@@ -24,7 +24,7 @@ namespace ClassLibrary1
             this.detail.Items.AddRange(new telerik.ReportItemBase[] {
             this.textBox1});
             this.detail.Name = "detail";
-            this.detail.Style.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.detail.Style.BackgroundColor = System.Drawing.Color.FromArgb(255, 192, 192);
             // 
             // textBox1
             // 
