@@ -1,4 +1,3 @@
-using ClassLibrary1;
 using Telerik.Reporting;
 using Xunit;
 
